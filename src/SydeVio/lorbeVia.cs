@@ -10,6 +10,28 @@ namespace lorbeVia
 	[ClassInterface(ClassInterfaceType.None)]
 	public class HTMLedClass : _HTMLed, HTMLed, __HTMLed_Event
 	{
+		public virtual extern event __HTMLed_ErrorEventHandler Error;
+
+		public virtual extern event __HTMLed_FTPSuccessEventHandler FTPSuccess;
+
+		public virtual extern event __HTMLed_FTPErrorEventHandler FTPError;
+
+		public virtual extern event __HTMLed_ASCIIKeyPressEventHandler ASCIIKeyPress;
+
+		public virtual extern event __HTMLed_FTPTransferProgressEventHandler FTPTransferProgress;
+
+		public virtual extern event __HTMLed_SpellCheckCompleteEventHandler SpellCheckComplete;
+
+		public virtual extern event __HTMLed_ToolButtonClickEventHandler ToolButtonClick;
+
+		public virtual extern event __HTMLed_BeginImageUploadEventHandler BeginImageUpload;
+
+		public virtual extern event __HTMLed_EndImageUploadEventHandler EndImageUpload;
+
+		[SpecialName]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void _VtblGap7_601();
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610810317)]
 		[return: MarshalAs(UnmanagedType.BStr)]
