@@ -18,18 +18,23 @@ namespace lorbeVia.Stubs
 		int selStart;
 		int selLength;
 		bool codeView;
+		int ftpActions;
 		readonly Stack<string> undo = new Stack<string>();
 		readonly Stack<string> redo = new Stack<string>();
 
 		public event __HTMLed_ErrorEventHandler Error;
 		public event __HTMLed_FTPSuccessEventHandler FTPSuccess;
 		public event __HTMLed_FTPErrorEventHandler FTPError;
-		public event __HTMLed_ASCIIKeyPressEventHandler ASCIIKeyPress;
 		public event __HTMLed_FTPTransferProgressEventHandler FTPTransferProgress;
 		public event __HTMLed_SpellCheckCompleteEventHandler SpellCheckComplete;
-		public event __HTMLed_ToolButtonClickEventHandler ToolButtonClick;
 		public event __HTMLed_BeginImageUploadEventHandler BeginImageUpload;
 		public event __HTMLed_EndImageUploadEventHandler EndImageUpload;
+
+		// Raised by keys and toolbar clicks in the control's window; the stand-in has none.
+#pragma warning disable CS0067
+		public event __HTMLed_ASCIIKeyPressEventHandler ASCIIKeyPress;
+		public event __HTMLed_ToolButtonClickEventHandler ToolButtonClick;
+#pragma warning restore CS0067
 
 		public clsDirectoryItem DirectoryItem { get; }
 		public int hwnd { get; }
@@ -335,53 +340,181 @@ namespace lorbeVia.Stubs
 
 		public void Insert_Image(ref object localImagePath)
 		{
-			RaiseError(5, "not yet");
+			string path = localImagePath as string, name = Path.GetFileName(path);
+			if (string.IsNullOrEmpty(path))
+				RaiseError(5, "no image named");
+			else if (PutFileFTP(ref path, ref name))
+				InsertImage(FTPSaveToURL + name);
 		}
 
 		public void insertImageFromURL(ref string ImageURL)
 		{
-			RaiseError(5, "not yet");
+			if (string.IsNullOrEmpty(ImageURL))
+				RaiseError(5, "no image named");
+			else
+				InsertImage(ImageURL);
 		}
 
 		public void Insert_Image_NoFTP(ref object localImagePath)
 		{
-			RaiseError(5, "not yet");
+			string path = localImagePath as string;
+			insertImageFromURL(ref path);
 		}
+
+		void InsertImage(string src)
+		{
+			Replace(selStart, selLength, "<img src=\"" + src + "\">", false);
+		}
+
+		// A local image is an <img> whose src has no scheme (a drive letter is not one).
+		static bool IsLocal(Match image)
+		{
+			return !Regex.IsMatch(image.Groups[2].Value, "^[A-Za-z][A-Za-z0-9+.-]+:");
+		}
+
+		const string ImagePattern = "(<img[^>]*\\bsrc=\")([^\"]*)\"";
 
 		public int CountLocalImages()
 		{
-			RaiseError(5, "not yet");
-			return 0;
+			int count = 0;
+			foreach (Match image in Regex.Matches(document, ImagePattern, RegexOptions.IgnoreCase))
+				if (IsLocal(image))
+					count++;
+			return count;
 		}
 
 		public int UploadAllImages()
 		{
-			RaiseError(5, "not yet");
-			return 0;
+			int uploaded = 0;
+			BeginImageUpload?.Invoke();
+			string html = Regex.Replace(document, ImagePattern, image =>
+			{
+				string path = image.Groups[2].Value, name = Path.GetFileName(path);
+				if (!IsLocal(image) || !PutFileFTP(ref path, ref name))
+					return image.Value;
+				uploaded++;
+				return image.Groups[1].Value + FTPSaveToURL + name + "\"";
+			}, RegexOptions.IgnoreCase);
+			if (uploaded > 0)
+				Change(html, 0, 0);
+			EndImageUpload?.Invoke();
+			return uploaded;
+		}
+
+		// ftp://FTPHost:FTPPort/FTPInitDir/remote, as FTPUser (anonymous when empty).
+		FtpWebRequest FtpRequest(string remote, string method)
+		{
+#pragma warning disable SYSLIB0014 // FtpWebRequest is .NET's own FTP client
+			var request = (FtpWebRequest)WebRequest.Create("ftp://" + FTPHost + ":" + FTPPort + "/" + (FTPInitDir + "/" + remote).Trim('/'));
+#pragma warning restore SYSLIB0014
+			if (!string.IsNullOrEmpty(FTPUser))
+				request.Credentials = new NetworkCredential(FTPUser, FTPPassword);
+			request.Method = method;
+			request.UsePassive = FTPPassive;
+			request.UseBinary = FTPTransferType != ed_FTPTransferType.nb_ASCII;
+			return request;
+		}
+
+		// One FTP action: FTPSuccess with the server's reply, or FTPError with what failed.
+		bool Ftp(string remote, string method, Action<FtpWebRequest> send, Action<FtpWebResponse> receive)
+		{
+			int id = ++ftpActions;
+			FTPActionInProgress = true;
+			try
+			{
+				FtpWebRequest request = FtpRequest(remote, method);
+				send?.Invoke(request);
+				using (var response = (FtpWebResponse)request.GetResponse())
+				{
+					receive?.Invoke(response);
+					string message = response.StatusDescription.Trim();
+					FTPSuccess?.Invoke(ref id, ref message);
+				}
+				return true;
+			}
+			catch (Exception ex)
+			{
+				int errNo = (ex as WebException)?.Response is FtpWebResponse response ? (int)response.StatusCode : ex.HResult;
+				string errDesc = ex.Message;
+				FTPError?.Invoke(ref errNo, ref errDesc);
+				return false;
+			}
+			finally
+			{
+				FTPActionInProgress = false;
+			}
+		}
+
+		// Copies a transfer, raising FTPTransferProgress; total is -1 when the server does not tell it.
+		void Transfer(Stream from, Stream to, long total)
+		{
+			var buffer = new byte[8192];
+			int done = 0, read, all = (int)total;
+			using (from)
+			using (to)
+				while ((read = from.Read(buffer, 0, buffer.Length)) > 0)
+				{
+					to.Write(buffer, 0, read);
+					done += read;
+					FTPTransferProgress?.Invoke(ref done, ref all);
+				}
 		}
 
 		public bool PutFileFTP(ref string LocalFile, ref string RemoteFile)
 		{
-			RaiseError(5, "not yet");
-			return false;
-		}
-
-		public bool DeleteFileFTP(ref string RemoteFile)
-		{
-			RaiseError(5, "not yet");
-			return false;
+			string local = LocalFile;
+			return Ftp(RemoteFile, WebRequestMethods.Ftp.UploadFile, request =>
+			{
+				Stream file = File.OpenRead(local);
+				Transfer(file, request.GetRequestStream(), file.Length);
+			}, null);
 		}
 
 		public bool GetFileFTP(ref string LocalFile, ref string RemoteFile)
 		{
-			RaiseError(5, "not yet");
-			return false;
+			string local = LocalFile;
+			return Ftp(RemoteFile, WebRequestMethods.Ftp.DownloadFile, null,
+				response => Transfer(response.GetResponseStream(), File.Create(local), response.ContentLength));
 		}
 
+		public bool DeleteFileFTP(ref string RemoteFile)
+		{
+			return Ftp(RemoteFile, WebRequestMethods.Ftp.DeleteFile, null, null);
+		}
+
+		// The names in FTPInitDir/RemoteDirectory that match Filter (* and ?; *.* matches every name).
 		public clsDirectoryList ListFilesFTP(ref string RemoteDirectory, ref string Filter)
 		{
-			RaiseError(5, "not yet");
-			return null;
+			var list = new DirectoryList();
+			string pattern = "^" + Regex.Escape(Filter == "*.*" ? "*" : Filter).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+			Ftp(RemoteDirectory, WebRequestMethods.Ftp.ListDirectory, null, response =>
+			{
+				using (var reader = new StreamReader(response.GetResponseStream()))
+					for (string line; (line = reader.ReadLine()) != null;)
+						if (Regex.IsMatch(Path.GetFileName(line), pattern, RegexOptions.IgnoreCase))
+							list.Names.Add(Path.GetFileName(line));
+			});
+			return list;
+		}
+
+		class DirectoryList : clsDirectoryList
+		{
+			public readonly List<string> Names = new List<string>();
+
+			public clsDirectoryItem Item(ref object Index)
+			{
+				return new ListedFile { Name = Names[Convert.ToInt32(Index) - 1] };
+			}
+
+			public int Count()
+			{
+				return Names.Count;
+			}
+		}
+
+		class ListedFile : clsDirectoryItem
+		{
+			public string Name { get; set; }
 		}
 	}
 }
