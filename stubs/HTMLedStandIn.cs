@@ -465,8 +465,8 @@ namespace lorbeVia.Stubs
 			string local = LocalFile;
 			return Ftp(RemoteFile, WebRequestMethods.Ftp.UploadFile, request =>
 			{
-				Stream file = File.OpenRead(local);
-				Transfer(file, request.GetRequestStream(), file.Length);
+				using (Stream file = File.OpenRead(local))
+					Transfer(file, request.GetRequestStream(), file.Length);
 			}, null);
 		}
 
@@ -491,8 +491,11 @@ namespace lorbeVia.Stubs
 			{
 				using (var reader = new StreamReader(response.GetResponseStream()))
 					for (string line; (line = reader.ReadLine()) != null;)
-						if (Regex.IsMatch(Path.GetFileName(line), pattern, RegexOptions.IgnoreCase))
-							list.Names.Add(Path.GetFileName(line));
+					{
+						string name = Path.GetFileName(line);
+						if (Regex.IsMatch(name, pattern, RegexOptions.IgnoreCase))
+							list.Names.Add(name);
+					}
 			});
 			return list;
 		}
