@@ -11,7 +11,7 @@ namespace lorbeVia
 	}
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __HTMLed_Event
 	{
 		event __HTMLed_ErrorEventHandler Error;

@@ -70,10 +70,10 @@ namespace lorbeVia
         [DispId(0x680303C5)]
         string DocumentHTML
         {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303C5), TypeLibFunc((short)0x102C)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303C5), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303C5), TypeLibFunc((short)0x102C)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303C5), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
@@ -232,9 +232,9 @@ namespace lorbeVia
         [DispId(0x680303B5)]
         bool FTPActionInProgress
         {
-            [DispId(0x680303B5), TypeLibFunc((short)0x400), MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x680303B5), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc((short)0x400), DispId(0x680303B5), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x680303B5), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }
@@ -367,10 +367,10 @@ namespace lorbeVia
         [DispId(0x680303A7)]
         string DocumentText
         {
-            [DispId(0x680303A7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x400)]
+            [DispId(0x680303A7), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [TypeLibFunc((short)0x400), DispId(0x680303A7), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x680303A7), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
@@ -440,19 +440,19 @@ namespace lorbeVia
         [DispId(0x680303A0)]
         string allHTML
         {
-            [DispId(0x680303A0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x400)]
+            [DispId(0x680303A0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
-            [TypeLibFunc((short)0x400), DispId(0x680303A0), MethodImpl(MethodImplOptions.InternalCall)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x680303A0), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In, MarshalAs(UnmanagedType.BStr)]
             set;
         }
         [DispId(0x6803039F)]
         bool IsDirty
         {
-            [DispId(0x6803039F), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x400)]
+            [DispId(0x6803039F), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
-            [DispId(0x6803039F), TypeLibFunc((short)0x400), MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x6803039F), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
         }

@@ -11,7 +11,7 @@ namespace lorbeVia
     using System.Security.Permissions;
     using System.Runtime.Versioning;
 
-    [ComImport, Guid("30E274FC-0AB7-496A-BECA-30FCDA80D715"), TypeLibType((short)0x10)]
+    [ComImport, Guid("30E274FC-0AB7-496A-BECA-30FCDA80D715"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface HTMLed___v1
     {
         [SpecialName]
@@ -95,7 +95,7 @@ namespace lorbeVia
         [DispId(0x60030431)]
         void show_Code();
         [DispId(0x680303C5)]
-        string DocumentHTML { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x102c), DispId(0x680303C5)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x102c), DispId(0x680303C5)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string DocumentHTML { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind), DispId(0x680303C5)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit | TypeLibFuncFlags.FDefaultBind | TypeLibFuncFlags.FImmediateBind), DispId(0x680303C5)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x6003043B)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool sendCR([In] [Out] ref bool bBR);
@@ -146,7 +146,7 @@ namespace lorbeVia
         [DispId(0x60030447)]
         lorbeVia.clsDirectoryList ListFilesFTP([In] [Out] [Optional] [DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] ref string RemoteDirectory, [In] [Out] [Optional] [DefaultParameterValue("*.*")] [MarshalAs(UnmanagedType.BStr)] ref string Filter);
         [DispId(0x680303B5)]
-        bool FTPActionInProgress { [TypeLibFunc(0x400), DispId(0x680303B5), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303B5), TypeLibFunc(0x400)] [param: In] set; }
+        bool FTPActionInProgress { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x680303B5), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303B5), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [param: In] set; }
         [DispId(0x680303B4)]
         bool EditorEnabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303B4)] get; [DispId(0x680303B4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x680303B3)]
@@ -180,7 +180,7 @@ namespace lorbeVia
         [DispId(0x680303A8)]
         string LocalImageStore { [DispId(0x680303A8), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303A8)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x680303A7)]
-        string DocumentText { [TypeLibFunc(0x400), DispId(0x680303A7), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x680303A7), TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string DocumentText { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x680303A7), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x680303A7), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x680303A6)]
         string DocumentTitle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303A6)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x680303A6), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -203,9 +203,9 @@ namespace lorbeVia
         [DispId(0x680303A1)]
         string FTPProxyBypassList { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x680303A1)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x680303A1), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x680303A0)]
-        string allHTML { [DispId(0x680303A0), TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400), DispId(0x680303A0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string allHTML { [DispId(0x680303A0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(0x680303A0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x6803039F)]
-        bool IsDirty { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803039F), TypeLibFunc(0x400)] get; [DispId(0x6803039F), TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool IsDirty { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803039F), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] get; [DispId(0x6803039F), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003044F)]
         int CountLocalImages();
