@@ -1,15 +1,7 @@
-using System;
-using System.Runtime.InteropServices;
-
 namespace lorbeVia
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
-    using System.Runtime.Versioning;
 
     [ComImport, Guid("30E274FC-0AB7-496A-BECA-30FCDA80D715"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface HTMLed___v1
